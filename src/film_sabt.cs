@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace video_club
+{
+    public class film_sabt : Form
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace video_club
+{
+    public class keraie_mizan : Form
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace video_club
+{
+    public class report : Form
+    {
+        public report(string r)
+        {
+        }
+    }
+}
