@@ -18,7 +18,7 @@ namespace video_club
         public void code(string a)
         {
            
-            txtfilm_search.Text = "";
+            codefromseacrh = a;
         }
         /// <summary>
         /// Leaves the connection open and the reader unread; the caller must read it and then close
@@ -605,6 +605,8 @@ namespace video_club
             this.txtfilm_search.Size = new Size(118, 23);
             this.txtfilm_search.TabIndex = 20;
             this.txtfilm_search.TextChanged += new EventHandler(this.txtfilm_search_TextChanged);
+            this.txtfilm_search.KeyPress += new KeyPressEventHandler(this.txtfilm_search_KeyPress);
+            this.txtfilm_search.Click += new EventHandler(this.txtfilm_search_Click);
             // 
             // film_hazf_edit
             // 

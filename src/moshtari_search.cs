@@ -1289,6 +1289,8 @@ namespace video_club
             this.comboBox1.TabIndex = 36;
             this.comboBox1.TabStop = false;
             this.comboBox1.TextChanged += new EventHandler(this.comboBox1_TextChanged);
+            // Mono raises no TextChanged when the selection of a drop-down list changes.
+            this.comboBox1.SelectedIndexChanged += new EventHandler(this.comboBox1_TextChanged);
             // 
             // label24
             // 

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using Mono.Data.Sqlite;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -43,6 +44,12 @@ namespace video_club.Tests
         public static string Text(object form, string control)
         {
             return Get<Control>(form, control).Text;
+        }
+
+        /// <summary>The values of one column of a grid, row by row, as shown.</summary>
+        public static List<string> Column(object form, string grid, int column)
+        {
+            return Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToList();
         }
 
         /// <summary>Types into a control: sets its text, which raises TextChanged as typing does.</summary>
@@ -168,6 +175,51 @@ namespace video_club.Tests
                     return b;
             }
             return null;
+        }
+
+        /// <summary>Today's date as the screens write it: Persian year/month/day, not zero-padded.</summary>
+        public static string Today()
+        {
+            var farsi = new System.Globalization.PersianCalendar();
+            DateTime d = DateTime.Now;
+            return farsi.GetYear(d) + "/" + farsi.GetMonth(d) + "/" + farsi.GetDayOfMonth(d);
+        }
+
+        /// <summary>
+        /// Opens video.mdb as the program does, through its OleDb stand-in, which makes the file from
+        /// video.sql the first time.
+        /// </summary>
+        static SqliteConnection Db()
+        {
+            Type oleDb = typeof(Form1).Assembly.GetType("System.Data.OleDb.OleDbConnection");
+            return (SqliteConnection)oleDb.GetMethod("Connect", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { "Data Source=video.mdb" });
+        }
+
+        /// <summary>Runs SQL on the database, with values bound to its ? in order.</summary>
+        public static void Sql(string sql, params object[] values)
+        {
+            Rows(sql, values);
+        }
+
+        /// <summary>The rows that SQL reads from the database, with values bound to its ? in order.</summary>
+        public static List<object[]> Rows(string sql, params object[] values)
+        {
+            var rows = new List<object[]>();
+            using (SqliteConnection c = Db())
+            using (SqliteCommand cmd = c.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                foreach (object v in values)
+                    cmd.Parameters.Add(new SqliteParameter { Value = v });
+                using (SqliteDataReader r = cmd.ExecuteReader())
+                    while (r.Read())
+                    {
+                        object[] row = new object[r.FieldCount];
+                        r.GetValues(row);
+                        rows.Add(row);
+                    }
+            }
+            return rows;
         }
 
         /// <summary>Opens the program as Main does: welcome, which then opens Form1.</summary>
