@@ -59,9 +59,9 @@ namespace video_club.Tests
         }
 
         /// <summary>Runs a handler of the form, as a click on its control does.</summary>
-        public static void Click(object form, string handler)
+        public static void Click(object form, string handler, EventArgs e = null)
         {
-            form.GetType().GetMethod(handler, Members).Invoke(form, new object[] { null, EventArgs.Empty });
+            form.GetType().GetMethod(handler, Members).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
         }
 
         /// <summary>Presses a key on the form, through its KeyDown event.</summary>
