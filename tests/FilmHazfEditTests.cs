@@ -22,8 +22,7 @@ namespace video_club.Tests
             Assert.Equal("4", Text(f, "txttedad"));
             Assert.Equal("خیر", Text(f, "txtkeraie"));
             Assert.True(Get<Button>(f, "btndel").Enabled);
-            TextBox code = Get<TextBox>(f, "txtfilm_search");
-            typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(code, new object[] { new KeyPressEventArgs('\r') });
+            Press(f, "txtfilm_search", '\r');
             Assert.Same(Get<TextBox>(f, "txtname_film"), f.ActiveControl);
         }
 

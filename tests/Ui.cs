@@ -70,6 +70,14 @@ namespace video_club.Tests
             typeof(Control).GetMethod("OnKeyDown", Members).Invoke(form, new object[] { new KeyEventArgs(key) });
         }
 
+        /// <summary>Types one character into a control of the form, through its KeyPress event.</summary>
+        public static KeyPressEventArgs Press(object form, string control, char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            typeof(Control).GetMethod("OnKeyPress", Members).Invoke(Get<Control>(form, control), new object[] { e });
+            return e;
+        }
+
         /// <summary>
         /// Runs act and answers each modal message box or dialog that it opens with the next button of
         /// answers, then with "OK". Returns the text of each message box, in order.
