@@ -47,6 +47,18 @@ namespace video_club
             return j;
         }
 
+        /// <summary>
+        /// Sets the headers of a grid that shows the forush table and hides its id.
+        /// </summary>
+        internal static void forush_columns(DataGridView dg)
+        {
+            dg.Columns[0].Visible = false;
+            dg.Columns[1].HeaderText = "بابت";
+            dg.Columns[2].HeaderText = "مبلغ";
+            dg.Columns[3].HeaderText = "تاریخ";
+            dg.RowHeadersVisible = false;
+        }
+
         private void Daramad_list_forush_Load(object sender, EventArgs e)
         {
             txtdate.Text = farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd);
@@ -61,11 +73,7 @@ namespace video_club
             dta.Fill(ds, "forush");
             dg1.DataSource = ds;
             dg1.DataMember = "forush";
-            dg1.Columns[0].Visible = false;
-            dg1.Columns[1].HeaderText = "بابت";
-            dg1.Columns[2].HeaderText = "مبلغ";
-            dg1.Columns[3].HeaderText = "تاریخ";
-            dg1.RowHeadersVisible = false;
+            forush_columns(dg1);
             l2.Text = dg1.RowCount.ToString();
             l4.Text = total(dg1, 2).ToString();
         }
