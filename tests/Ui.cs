@@ -32,7 +32,20 @@ namespace video_club.Tests
 
         public void Dispose()
         {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+        }
+
+        /// <summary>
+        /// Disposes the modal forms that a test has closed. Mono's finalizer of a form that was shown
+        /// modally lays out the form that was active when it opened, and fails once that form is
+        /// disposed, which ends the test run.
+        /// </summary>
+        static void Release(List<Form> closed)
+        {
+            foreach (Form f in closed)
                 f.Dispose();
         }
 
@@ -115,6 +128,7 @@ namespace video_club.Tests
             finally
             {
                 timer.Dispose();
+                Release(answered);
             }
             return shown;
         }
@@ -127,7 +141,7 @@ namespace video_club.Tests
         {
             var before = Application.OpenForms.Cast<Form>().ToList();
             Exception failure = null;
-            bool opened = false;
+            var opened = new List<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
@@ -135,7 +149,7 @@ namespace video_club.Tests
                 if (form == null)
                     return;
                 timer.Stop();
-                opened = true;
+                opened.Add(form);
                 try
                 {
                     inside(form);
@@ -154,10 +168,11 @@ namespace video_club.Tests
             finally
             {
                 timer.Dispose();
+                Release(opened);
             }
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
-            Assert.True(opened, "no form was opened");
+            Assert.True(opened.Count == 1, "no form was opened");
         }
 
         /// <summary>Lets the form's timers run until done() holds, for at most five seconds.</summary>
