@@ -69,11 +69,12 @@ namespace video_club
         }
 
         /// <summary>
-        /// Enter moves on to the next box.
+        /// Enter moves on to the next box. It is read on KeyDown, as Mono's masked boxes raise no
+        /// KeyPress.
         /// </summary>
-        private void txt_KeyPress(object sender, KeyPressEventArgs e)
+        private void txt_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 this.SelectNextControl((Control)sender, true, true, true, true);
             }
@@ -86,7 +87,6 @@ namespace video_club
         {
             if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
                 e.Handled = true;
-            txt_KeyPress(sender, e);
         }
 
         private void Daramad_sabt_KeyDown(object sender, KeyEventArgs e)
@@ -155,7 +155,7 @@ namespace video_club
             this.txtname.Name = "txtname";
             this.txtname.Size = new Size(200, 23);
             this.txtname.TabIndex = 0;
-            this.txtname.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txtname.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // label2
             // 
@@ -173,6 +173,7 @@ namespace video_club
             this.txtgheimat.RightToLeft = RightToLeft.No;
             this.txtgheimat.Size = new Size(100, 23);
             this.txtgheimat.TabIndex = 1;
+            this.txtgheimat.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.txtgheimat.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
             // 
             // label3
@@ -191,7 +192,7 @@ namespace video_club
             this.txtdate.RightToLeft = RightToLeft.No;
             this.txtdate.Size = new Size(100, 23);
             this.txtdate.TabIndex = 2;
-            this.txtdate.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txtdate.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // label4
             // 

@@ -84,9 +84,12 @@ namespace video_club
             }
         }
 
-        private void txtcode_KeyPress(object sender, KeyPressEventArgs e)
+        /// <summary>
+        /// Enter is read on KeyDown here, as Mono's masked boxes raise no KeyPress.
+        /// </summary>
+        private void txtcode_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 txtname_film.Select();
             }
@@ -176,7 +179,7 @@ namespace video_club
             this.txtcode.RightToLeft = RightToLeft.No;
             this.txtcode.Size = new Size(110, 23);
             this.txtcode.TabIndex = 1;
-            this.txtcode.KeyPress += new KeyPressEventHandler(this.txtcode_KeyPress);
+            this.txtcode.KeyDown += new KeyEventHandler(this.txtcode_KeyDown);
             // 
             // label2
             // 

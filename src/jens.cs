@@ -230,11 +230,12 @@ namespace video_club
         }
 
         /// <summary>
-        /// Enter moves on to the next box.
+        /// Enter moves on to the next box. It is read on KeyDown, as Mono's masked boxes raise no
+        /// KeyPress.
         /// </summary>
-        private void txt_KeyPress(object sender, KeyPressEventArgs e)
+        private void txt_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 this.SelectNextControl((Control)sender, true, true, true, true);
             }
@@ -247,7 +248,6 @@ namespace video_club
         {
             if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
                 e.Handled = true;
-            txt_KeyPress(sender, e);
         }
 
         private void jens_KeyDown(object sender, KeyEventArgs e)
@@ -329,7 +329,7 @@ namespace video_club
             this.txtsearch.Size = new Size(158, 23);
             this.txtsearch.TabIndex = 0;
             this.txtsearch.TextChanged += new EventHandler(this.txtsearch_TextChanged);
-            this.txtsearch.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txtsearch.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // groupBox2
             // 
@@ -367,7 +367,7 @@ namespace video_club
             this.txtname_jens.Name = "txtname_jens";
             this.txtname_jens.Size = new Size(160, 23);
             this.txtname_jens.TabIndex = 0;
-            this.txtname_jens.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txtname_jens.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // label3
             // 
@@ -385,6 +385,7 @@ namespace video_club
             this.txttedad.RightToLeft = RightToLeft.No;
             this.txttedad.Size = new Size(80, 23);
             this.txttedad.TabIndex = 1;
+            this.txttedad.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.txttedad.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
             // 
             // label4
@@ -403,6 +404,7 @@ namespace video_club
             this.txtprice.RightToLeft = RightToLeft.No;
             this.txtprice.Size = new Size(100, 23);
             this.txtprice.TabIndex = 2;
+            this.txtprice.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.txtprice.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
             // 
             // label5
@@ -421,7 +423,7 @@ namespace video_club
             this.txttozihat.Name = "txttozihat";
             this.txttozihat.Size = new Size(250, 80);
             this.txttozihat.TabIndex = 3;
-            this.txttozihat.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txttozihat.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // label6
             // 

@@ -112,11 +112,12 @@ namespace video_club
         }
 
         /// <summary>
-        /// Enter moves on to the next box.
+        /// Enter moves on to the next box. It is read on KeyDown, as Mono's masked boxes raise no
+        /// KeyPress.
         /// </summary>
-        private void txt_KeyPress(object sender, KeyPressEventArgs e)
+        private void txt_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 this.SelectNextControl((Control)sender, true, true, true, true);
             }
@@ -129,7 +130,6 @@ namespace video_club
         {
             if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
                 e.Handled = true;
-            txt_KeyPress(sender, e);
         }
 
         private void moshtari_hazf_sabt_KeyDown(object sender, KeyEventArgs e)
@@ -204,6 +204,7 @@ namespace video_club
             this.txtcode.RightToLeft = RightToLeft.No;
             this.txtcode.Size = new Size(118, 23);
             this.txtcode.TabIndex = 0;
+            this.txtcode.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.txtcode.TextChanged += new EventHandler(this.txtcode_TextChanged);
             this.txtcode.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
             // 
@@ -246,7 +247,7 @@ namespace video_club
             this.txtname.Name = "txtname";
             this.txtname.Size = new Size(160, 23);
             this.txtname.TabIndex = 1;
-            this.txtname.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txtname.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // label3
             // 
@@ -263,7 +264,7 @@ namespace video_club
             this.txtfamily.Name = "txtfamily";
             this.txtfamily.Size = new Size(160, 23);
             this.txtfamily.TabIndex = 2;
-            this.txtfamily.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txtfamily.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // label4
             // 
@@ -282,7 +283,7 @@ namespace video_club
             this.txttell.RightToLeft = RightToLeft.No;
             this.txttell.Size = new Size(100, 23);
             this.txttell.TabIndex = 3;
-            this.txttell.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txttell.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // label5
             // 
@@ -301,7 +302,7 @@ namespace video_club
             this.txtmob.RightToLeft = RightToLeft.No;
             this.txtmob.Size = new Size(130, 23);
             this.txtmob.TabIndex = 4;
-            this.txtmob.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txtmob.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // label6
             // 
@@ -318,7 +319,7 @@ namespace video_club
             this.txtaddress.Name = "txtaddress";
             this.txtaddress.Size = new Size(250, 23);
             this.txtaddress.TabIndex = 5;
-            this.txtaddress.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txtaddress.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // label7
             // 
@@ -336,6 +337,7 @@ namespace video_club
             this.txtbedehi.RightToLeft = RightToLeft.No;
             this.txtbedehi.Size = new Size(100, 23);
             this.txtbedehi.TabIndex = 6;
+            this.txtbedehi.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.txtbedehi.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
             // 
             // label8
@@ -354,7 +356,7 @@ namespace video_club
             this.txttozihat.Name = "txttozihat";
             this.txttozihat.Size = new Size(250, 70);
             this.txttozihat.TabIndex = 7;
-            this.txttozihat.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txttozihat.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // btnedit
             // 

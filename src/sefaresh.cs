@@ -109,11 +109,12 @@ namespace video_club
         }
 
         /// <summary>
-        /// Enter moves on to the next box.
+        /// Enter moves on to the next box. It is read on KeyDown, as Mono's masked boxes raise no
+        /// KeyPress.
         /// </summary>
-        private void txt_KeyPress(object sender, KeyPressEventArgs e)
+        private void txt_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 this.SelectNextControl((Control)sender, true, true, true, true);
             }
@@ -126,7 +127,6 @@ namespace video_club
         {
             if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
                 e.Handled = true;
-            txt_KeyPress(sender, e);
         }
 
         private void sefaresh_KeyDown(object sender, KeyEventArgs e)
@@ -202,7 +202,7 @@ namespace video_club
             this.txtname.Name = "txtname";
             this.txtname.Size = new Size(200, 23);
             this.txtname.TabIndex = 0;
-            this.txtname.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txtname.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // label3
             // 
@@ -220,6 +220,7 @@ namespace video_club
             this.txttedad.RightToLeft = RightToLeft.No;
             this.txttedad.Size = new Size(80, 23);
             this.txttedad.TabIndex = 1;
+            this.txttedad.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.txttedad.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
             // 
             // label5
@@ -238,7 +239,7 @@ namespace video_club
             this.txttozihat.Name = "txttozihat";
             this.txttozihat.Size = new Size(250, 70);
             this.txttozihat.TabIndex = 2;
-            this.txttozihat.KeyPress += new KeyPressEventHandler(this.txt_KeyPress);
+            this.txttozihat.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             // 
             // label6
             // 

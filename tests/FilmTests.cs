@@ -19,6 +19,8 @@ namespace video_club.Tests
             Form1 main = Start();
             Within(() => Click(main, "ثبتفیلمToolStripMenuItem_Click"), f =>
             {
+                Press(f, "txtcode", '\r');
+                Assert.Same(Get<Control>(f, "txtname_film"), f.ActiveControl);
                 Register(f, "138801", "تایتانیک");
                 Assert.Equal("", Text(f, "txtname_film"));
             });

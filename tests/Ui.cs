@@ -83,11 +83,15 @@ namespace video_club.Tests
             typeof(Control).GetMethod("OnKeyDown", Members).Invoke(form, new object[] { new KeyEventArgs(key) });
         }
 
-        /// <summary>Types one character into a control of the form, through its KeyPress event.</summary>
+        /// <summary>
+        /// Types one character into a control of the form, through its KeyDown and KeyPress events.
+        /// </summary>
         public static KeyPressEventArgs Press(object form, string control, char key)
         {
+            Control c = Get<Control>(form, control);
+            typeof(Control).GetMethod("OnKeyDown", Members).Invoke(c, new object[] { new KeyEventArgs(key == '\r' ? Keys.Enter : Keys.None) });
             var e = new KeyPressEventArgs(key);
-            typeof(Control).GetMethod("OnKeyPress", Members).Invoke(Get<Control>(form, control), new object[] { e });
+            typeof(Control).GetMethod("OnKeyPress", Members).Invoke(c, new object[] { e });
             return e;
         }
 
