@@ -68,27 +68,6 @@ namespace video_club
             }
         }
 
-        /// <summary>
-        /// Enter moves on to the next box. It is read on KeyDown, as Mono's masked boxes raise no
-        /// KeyPress.
-        /// </summary>
-        private void txt_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                this.SelectNextControl((Control)sender, true, true, true, true);
-            }
-        }
-
-        /// <summary>
-        /// Only digits and Backspace (8) are typed into the amount.
-        /// </summary>
-        private void digits_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
-                e.Handled = true;
-        }
-
         private void Daramad_sabt_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
@@ -155,7 +134,7 @@ namespace video_club
             this.txtname.Name = "txtname";
             this.txtname.Size = new Size(200, 23);
             this.txtname.TabIndex = 0;
-            this.txtname.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txtname.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label2
             // 
@@ -173,8 +152,8 @@ namespace video_club
             this.txtgheimat.RightToLeft = RightToLeft.No;
             this.txtgheimat.Size = new Size(100, 23);
             this.txtgheimat.TabIndex = 1;
-            this.txtgheimat.KeyDown += new KeyEventHandler(this.txt_KeyDown);
-            this.txtgheimat.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
+            this.txtgheimat.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
+            this.txtgheimat.KeyPress += new KeyPressEventHandler(keys.digits_KeyPress);
             // 
             // label3
             // 
@@ -192,7 +171,7 @@ namespace video_club
             this.txtdate.RightToLeft = RightToLeft.No;
             this.txtdate.Size = new Size(100, 23);
             this.txtdate.TabIndex = 2;
-            this.txtdate.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txtdate.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label4
             // 

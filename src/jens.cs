@@ -229,27 +229,6 @@ namespace video_club
             }
         }
 
-        /// <summary>
-        /// Enter moves on to the next box. It is read on KeyDown, as Mono's masked boxes raise no
-        /// KeyPress.
-        /// </summary>
-        private void txt_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                this.SelectNextControl((Control)sender, true, true, true, true);
-            }
-        }
-
-        /// <summary>
-        /// Only digits and Backspace (8) are typed into the stock and the price.
-        /// </summary>
-        private void digits_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
-                e.Handled = true;
-        }
-
         private void jens_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
@@ -329,7 +308,7 @@ namespace video_club
             this.txtsearch.Size = new Size(158, 23);
             this.txtsearch.TabIndex = 0;
             this.txtsearch.TextChanged += new EventHandler(this.txtsearch_TextChanged);
-            this.txtsearch.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txtsearch.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // groupBox2
             // 
@@ -367,7 +346,7 @@ namespace video_club
             this.txtname_jens.Name = "txtname_jens";
             this.txtname_jens.Size = new Size(160, 23);
             this.txtname_jens.TabIndex = 0;
-            this.txtname_jens.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txtname_jens.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label3
             // 
@@ -385,8 +364,8 @@ namespace video_club
             this.txttedad.RightToLeft = RightToLeft.No;
             this.txttedad.Size = new Size(80, 23);
             this.txttedad.TabIndex = 1;
-            this.txttedad.KeyDown += new KeyEventHandler(this.txt_KeyDown);
-            this.txttedad.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
+            this.txttedad.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
+            this.txttedad.KeyPress += new KeyPressEventHandler(keys.digits_KeyPress);
             // 
             // label4
             // 
@@ -404,8 +383,8 @@ namespace video_club
             this.txtprice.RightToLeft = RightToLeft.No;
             this.txtprice.Size = new Size(100, 23);
             this.txtprice.TabIndex = 2;
-            this.txtprice.KeyDown += new KeyEventHandler(this.txt_KeyDown);
-            this.txtprice.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
+            this.txtprice.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
+            this.txtprice.KeyPress += new KeyPressEventHandler(keys.digits_KeyPress);
             // 
             // label5
             // 
@@ -423,7 +402,7 @@ namespace video_club
             this.txttozihat.Name = "txttozihat";
             this.txttozihat.Size = new Size(250, 80);
             this.txttozihat.TabIndex = 3;
-            this.txttozihat.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txttozihat.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label6
             // 

@@ -70,16 +70,6 @@ namespace video_club
             }
         }
 
-        private void txtmablagh_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
-                e.Handled = true;
-            if (e.KeyChar == 13)
-            {
-                btnsabt.Select();
-            }
-        }
-
         private void keraie_mizan_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
@@ -153,7 +143,8 @@ namespace video_club
             this.txtmablagh.RightToLeft = RightToLeft.No;
             this.txtmablagh.Size = new Size(100, 23);
             this.txtmablagh.TabIndex = 0;
-            this.txtmablagh.KeyPress += new KeyPressEventHandler(this.txtmablagh_KeyPress);
+            this.txtmablagh.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
+            this.txtmablagh.KeyPress += new KeyPressEventHandler(keys.digits_KeyPress);
             // 
             // btnsabt
             // 

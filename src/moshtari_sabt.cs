@@ -99,27 +99,6 @@ namespace video_club
             }
         }
 
-        /// <summary>
-        /// Enter moves on to the next box. It is read on KeyDown, as Mono's masked boxes raise no
-        /// KeyPress.
-        /// </summary>
-        private void txt_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                this.SelectNextControl((Control)sender, true, true, true, true);
-            }
-        }
-
-        /// <summary>
-        /// Only digits and Backspace (8) are typed into the code and the debt.
-        /// </summary>
-        private void digits_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
-                e.Handled = true;
-        }
-
         private void moshtari_sabt_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
@@ -209,8 +188,8 @@ namespace video_club
             this.txtcode.RightToLeft = RightToLeft.No;
             this.txtcode.Size = new Size(100, 23);
             this.txtcode.TabIndex = 0;
-            this.txtcode.KeyDown += new KeyEventHandler(this.txt_KeyDown);
-            this.txtcode.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
+            this.txtcode.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
+            this.txtcode.KeyPress += new KeyPressEventHandler(keys.digits_KeyPress);
             // 
             // label2
             // 
@@ -227,7 +206,7 @@ namespace video_club
             this.txtname.Name = "txtname";
             this.txtname.Size = new Size(160, 23);
             this.txtname.TabIndex = 1;
-            this.txtname.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txtname.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label3
             // 
@@ -244,7 +223,7 @@ namespace video_club
             this.txtfamily.Name = "txtfamily";
             this.txtfamily.Size = new Size(160, 23);
             this.txtfamily.TabIndex = 2;
-            this.txtfamily.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txtfamily.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label4
             // 
@@ -263,7 +242,7 @@ namespace video_club
             this.txttell.RightToLeft = RightToLeft.No;
             this.txttell.Size = new Size(100, 23);
             this.txttell.TabIndex = 3;
-            this.txttell.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txttell.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label5
             // 
@@ -282,7 +261,7 @@ namespace video_club
             this.txtmob.RightToLeft = RightToLeft.No;
             this.txtmob.Size = new Size(130, 23);
             this.txtmob.TabIndex = 4;
-            this.txtmob.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txtmob.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label6
             // 
@@ -299,7 +278,7 @@ namespace video_club
             this.txtaddress.Name = "txtaddress";
             this.txtaddress.Size = new Size(250, 23);
             this.txtaddress.TabIndex = 5;
-            this.txtaddress.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txtaddress.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label7
             // 
@@ -317,8 +296,8 @@ namespace video_club
             this.txtbedehi.RightToLeft = RightToLeft.No;
             this.txtbedehi.Size = new Size(100, 23);
             this.txtbedehi.TabIndex = 6;
-            this.txtbedehi.KeyDown += new KeyEventHandler(this.txt_KeyDown);
-            this.txtbedehi.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
+            this.txtbedehi.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
+            this.txtbedehi.KeyPress += new KeyPressEventHandler(keys.digits_KeyPress);
             // 
             // label8
             // 
@@ -336,7 +315,7 @@ namespace video_club
             this.txttozihat.Name = "txttozihat";
             this.txttozihat.Size = new Size(250, 70);
             this.txttozihat.TabIndex = 7;
-            this.txttozihat.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txttozihat.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label9
             // 

@@ -108,27 +108,6 @@ namespace video_club
             }
         }
 
-        /// <summary>
-        /// Enter moves on to the next box. It is read on KeyDown, as Mono's masked boxes raise no
-        /// KeyPress.
-        /// </summary>
-        private void txt_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                this.SelectNextControl((Control)sender, true, true, true, true);
-            }
-        }
-
-        /// <summary>
-        /// Only digits and Backspace (8) are typed into the count.
-        /// </summary>
-        private void digits_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
-                e.Handled = true;
-        }
-
         private void sefaresh_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
@@ -202,7 +181,7 @@ namespace video_club
             this.txtname.Name = "txtname";
             this.txtname.Size = new Size(200, 23);
             this.txtname.TabIndex = 0;
-            this.txtname.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txtname.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label3
             // 
@@ -220,8 +199,8 @@ namespace video_club
             this.txttedad.RightToLeft = RightToLeft.No;
             this.txttedad.Size = new Size(80, 23);
             this.txttedad.TabIndex = 1;
-            this.txttedad.KeyDown += new KeyEventHandler(this.txt_KeyDown);
-            this.txttedad.KeyPress += new KeyPressEventHandler(this.digits_KeyPress);
+            this.txttedad.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
+            this.txttedad.KeyPress += new KeyPressEventHandler(keys.digits_KeyPress);
             // 
             // label5
             // 
@@ -239,7 +218,7 @@ namespace video_club
             this.txttozihat.Name = "txttozihat";
             this.txttozihat.Size = new Size(250, 70);
             this.txttozihat.TabIndex = 2;
-            this.txttozihat.KeyDown += new KeyEventHandler(this.txt_KeyDown);
+            this.txttozihat.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label6
             // 
