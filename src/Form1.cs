@@ -886,6 +886,7 @@ this.Controls.Add(this.btn);
 this.Controls.Add(this.gr);
 this.Controls.Add(this.menuStrip1);
 this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+this.KeyPreview = true;
 this.MainMenuStrip = this.menuStrip1;
 this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
 this.Name = "Form1";

@@ -96,6 +96,7 @@ namespace video_club.Tests
         public void F1_and_the_help_menu_open_help()
         {
             Form1 f = Start();
+            Get<Button>(f, "btn").Select();
             Key(f, Keys.F1);
             Assert.True(Application.OpenForms["help"].Visible);
             Application.OpenForms["help"].Close();

@@ -77,10 +77,15 @@ namespace video_club.Tests
             form.GetType().GetMethod(handler, Members).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
         }
 
-        /// <summary>Presses a key on the form, through its KeyDown event.</summary>
+        /// <summary>
+        /// Presses a key where the form has its focus: the key goes to the focused control, which
+        /// hands it to the form's KeyDown first when the form has KeyPreview.
+        /// </summary>
         public static void Key(Form form, Keys key)
         {
-            typeof(Control).GetMethod("OnKeyDown", Members).Invoke(form, new object[] { new KeyEventArgs(key) });
+            Control target = form.ActiveControl ?? form;
+            object[] message = { Message.Create(target.Handle, 0x100, (IntPtr)key, IntPtr.Zero) };
+            typeof(Control).GetMethod("ProcessKeyMessage", Members).Invoke(target, message);
         }
 
         /// <summary>
