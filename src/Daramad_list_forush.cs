@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using System.Globalization;
 namespace video_club
 {
     /// <summary>
@@ -17,7 +16,6 @@ namespace video_club
             InitializeComponent();
         }
 
-        PersianCalendar farsi = new PersianCalendar();
         DateTime dd = DateTime.Now;
         DataSet ds = new DataSet();
         OleDbDataAdapter dta = new OleDbDataAdapter("select * from forush where date_sabt=?", "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=video.mdb");
@@ -61,7 +59,7 @@ namespace video_club
 
         private void Daramad_list_forush_Load(object sender, EventArgs e)
         {
-            txtdate.Text = farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd);
+            txtdate.Text = tarikh.shamsi(dd);
             txtdate.Select();
         }
 

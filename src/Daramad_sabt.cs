@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Globalization;
 using System.Windows.Forms;
 using System.Data.OleDb;
 namespace video_club
@@ -17,7 +16,6 @@ namespace video_club
             InitializeComponent();
         }
 
-        PersianCalendar farsi = new PersianCalendar();
         DateTime dd = DateTime.Now;
         OleDbConnection con = new OleDbConnection();
         OleDbCommand cmd = new OleDbCommand();
@@ -38,7 +36,7 @@ namespace video_club
 
         private void Daramad_sabt_Load(object sender, EventArgs e)
         {
-            txtdate.Text = farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd);
+            txtdate.Text = tarikh.shamsi(dd);
             txtname.Select();
         }
 

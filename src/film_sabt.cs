@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Globalization;
 using System.Windows.Forms;
 using System.Data.OleDb;
 namespace video_club
@@ -17,7 +16,6 @@ namespace video_club
             InitializeComponent();
         }
 
-        PersianCalendar farsi = new PersianCalendar();
         DateTime dd = DateTime.Now;
         OleDbDataReader re;
         OleDbConnection con = new OleDbConnection();
@@ -68,7 +66,7 @@ namespace video_club
                     cmd.CommandText = "INSERT INTO film(name,code,date_sabt,tedad_keraie,keraie,tozihat)values(@name,@code,@date_sabt,@tedad_keraie,@keraie,@tozihat)";
                     cmd.Parameters.AddWithValue("@name", txtname_film.Text.Trim());
                     cmd.Parameters.AddWithValue("@code", txtcode.Text.Trim());
-                    cmd.Parameters.AddWithValue("@date_sabt", farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd));
+                    cmd.Parameters.AddWithValue("@date_sabt", tarikh.shamsi(dd));
                     cmd.Parameters.AddWithValue("@tedad_keraie", 0);
                     cmd.Parameters.AddWithValue("@keraie", "خیر");
                     cmd.Parameters.AddWithValue("@tozihat", txttozihat.Text.Trim());

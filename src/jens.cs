@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Globalization;
 using System.Windows.Forms;
 using System.Data.OleDb;
 namespace video_club
@@ -18,7 +17,6 @@ namespace video_club
             InitializeComponent();
         }
 
-        PersianCalendar farsi = new PersianCalendar();
         DateTime dd = DateTime.Now;
         OleDbDataReader re;
         OleDbConnection con = new OleDbConnection();
@@ -215,7 +213,7 @@ namespace video_club
                 cmd.CommandText = "INSERT INTO forush(name,gheimat,date_sabt)values(@name,@gheimat,@date_sabt)";
                 cmd.Parameters.AddWithValue("@name", "جنس " + txtsearch.Text.Trim());
                 cmd.Parameters.AddWithValue("@gheimat", price);
-                cmd.Parameters.AddWithValue("@date_sabt", farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd));
+                cmd.Parameters.AddWithValue("@date_sabt", tarikh.shamsi(dd));
                 cmd.ExecuteNonQuery();
                 cmd.Parameters.Clear();
                 cmd.CommandText = "uPdate jens set tedad=@tedad where name_jens=@name_jens";

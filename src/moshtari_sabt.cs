@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Globalization;
 using System.Windows.Forms;
 using System.Data.OleDb;
 namespace video_club
@@ -17,7 +16,6 @@ namespace video_club
             InitializeComponent();
         }
 
-        PersianCalendar farsi = new PersianCalendar();
         DateTime dd = DateTime.Now;
         OleDbDataReader re;
         OleDbConnection con = new OleDbConnection();
@@ -83,7 +81,7 @@ namespace video_club
                     cmd.Parameters.AddWithValue("@mob", txtmob.Text);
                     cmd.Parameters.AddWithValue("@address", txtaddress.Text.Trim());
                     cmd.Parameters.AddWithValue("@tozihat", txttozihat.Text.Trim());
-                    cmd.Parameters.AddWithValue("@date_sabt", farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd));
+                    cmd.Parameters.AddWithValue("@date_sabt", tarikh.shamsi(dd));
                     cmd.Parameters.AddWithValue("@code", txtcode.Text.Trim());
                     cmd.Parameters.AddWithValue("@bedehi", txtbedehi.Text.Trim() == "" ? "0" : txtbedehi.Text.Trim());
                     cmd.Parameters.AddWithValue("@keraie", 0);

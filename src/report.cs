@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Globalization;
 using System.Windows.Forms;
 using System.Data.OleDb;
 namespace video_club
@@ -20,7 +19,6 @@ namespace video_club
         }
 
         string r;
-        PersianCalendar farsi = new PersianCalendar();
         DateTime dd = DateTime.Now;
         DataSet ds = new DataSet();
         string constring = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=video.mdb";
@@ -56,7 +54,7 @@ namespace video_club
                     moshtari_columns();
                     break;
                 case "list_forush_today":
-                    show("لیست فروش امروز", "select * from forush where date_sabt=?", farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd), 2);
+                    show("لیست فروش امروز", "select * from forush where date_sabt=?", tarikh.shamsi(dd), 2);
                     Daramad_list_forush.forush_columns(dg1);
                     break;
                 case "list_forush_arshiv":

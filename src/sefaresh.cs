@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Globalization;
 using System.Windows.Forms;
 using System.Data.OleDb;
 namespace video_club
@@ -17,7 +16,6 @@ namespace video_club
             InitializeComponent();
         }
 
-        PersianCalendar farsi = new PersianCalendar();
         DateTime dd = DateTime.Now;
         OleDbConnection con = new OleDbConnection();
         OleDbCommand cmd = new OleDbCommand();
@@ -75,7 +73,7 @@ namespace video_club
                 cmd.Parameters.AddWithValue("@name", txtname.Text.Trim());
                 cmd.Parameters.AddWithValue("@tedad", txttedad.Text.Trim());
                 cmd.Parameters.AddWithValue("@tozihat", txttozihat.Text.Trim());
-                cmd.Parameters.AddWithValue("@date_sabt", farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd));
+                cmd.Parameters.AddWithValue("@date_sabt", tarikh.shamsi(dd));
                 cmd.ExecuteNonQuery();
                 cmd.Parameters.Clear();
                 con.Close();
