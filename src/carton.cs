@@ -178,6 +178,7 @@ namespace video_club
                     // Close after this is harmless.
                     carton_Load(sender, e);
                     con.Close();
+                    btnforush.Text = "فروش";
                     MessageBox.Show("کارتون مورد نظر شما با موفقیت به فروش رسید", "تایید فروش", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }

@@ -72,8 +72,25 @@ namespace video_club.Tests
             Assert.Equal(new object[] { "کارتون تام و جری", 2000L, Today() }, Rows("select name, gheimat, date_sabt from forush")[0]);
             Assert.Equal(0L, Rows("select tedad from carton")[0][0]);
             Type(f, "txtsearch_carton", "تام و جری");
+            Click(f, "btnforush_Click");
             Assert.Equal("تعداد کارتون مورد نظر شما برای فروش کافی نیست", Assert.Single(Answer(() => Click(f, "btnforush_Click"))));
             Assert.Single(Rows("select * from forush"));
+        }
+
+        [Fact]
+        public void Every_sale_asks_for_confirmation()
+        {
+            Sql("insert into carton(name_carton, tedad, price, tozihat) values('تام', 2, 2000, ''), ('جری', 2, 1500, '')");
+            Form1 main = Start();
+            Within(() => Click(main, "btncarton_Click"), f =>
+            {
+                Type(f, "txtsearch_carton", "تام");
+                Click(f, "btnforush_Click");
+                Answer(() => Click(f, "btnforush_Click"));
+                Type(f, "txtsearch_carton", "جری");
+                Assert.Empty(Answer(() => Click(f, "btnforush_Click")));
+                Assert.Single(Rows("select * from forush"));
+            });
         }
     }
 }
