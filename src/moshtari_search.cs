@@ -274,16 +274,17 @@ namespace video_club
                 {
 
                     // The other search boxes are cleared, so the grid filter reflects only the
-                    // name box.
+                    // name box. A box that is emptied clears nothing, so the family box's
+                    // handler, raised by this clearing, leaves the name as typed.
                     txtsearch_film.Text = "";
-                    txtfamily.Text = "";
+                    if (txtname.Text != "") txtfamily.Text = "";
                     re.Close();
                     con.Close();
                 }
                 else
                 {
                     txtsearch_film.Text = "";
-                    txtfamily.Text = "";
+                    if (txtname.Text != "") txtfamily.Text = "";
                     con.Close();
                     re.Close();
                 }
@@ -315,7 +316,7 @@ namespace video_club
                 if (re.Read())
                 {
                     txtsearch_film.Text = "";
-                    txtname.Text = "";
+                    if (txtfamily.Text != "") txtname.Text = "";
                     re.Close();
                     con.Close();
                   
@@ -325,7 +326,7 @@ namespace video_club
                       con.Close();
                     re.Close();
                     txtsearch_film.Text = "";
-                    txtname.Text = "";
+                    if (txtfamily.Text != "") txtname.Text = "";
                   
                 }
                 
@@ -425,12 +426,13 @@ namespace video_club
         //********************************************
         private void dg1_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            // The name boxes are cleared before the code is set. Setting the code raises its
-            // TextChanged event, which fills the details for that row. Cell 8 holds the code.
+            // The code (cell 8) is read before the name boxes are cleared, which resets the grid's
+            // filter. Setting the code raises its TextChanged event, which fills the details.
+            string code = dg1.CurrentRow.Cells[8].Value.ToString();
             txtname.Text = "";
             txtfamily.Text = "";
 
-            txtsearch_film.Text = dg1.CurrentRow.Cells[8].Value.ToString();
+            txtsearch_film.Text = code;
         }
         //********************************************
         // رخداد هنگام فشردن دکمه فرار از کلاس

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -5,7 +6,7 @@ namespace video_club.Tests
 {
     public class MoshtariSearchTests : Ui
     {
-        static moshtari_search Open()
+        static void Customers()
         {
             foreach (object[] c in new[]
             {
@@ -14,9 +15,22 @@ namespace video_club.Tests
                 new object[] { "علیرضا", "کریمی", "1403/3/5", "303", 1200, 1 },
             })
                 Sql("insert into moshtari(name, family, tell, mob, address, tozihat, date_sabt, code, bedehi, keraie) values(?, ?, '', '', '', '', ?, ?, ?, ?)", c);
+        }
+
+        static moshtari_search Open()
+        {
+            Customers();
             moshtari_search f = new moshtari_search();
             f.Show();
             return f;
+        }
+
+        /// <summary>Runs inside on the customer search, opened from Form1's menu.</summary>
+        static void Search(Action<Form> inside)
+        {
+            Customers();
+            Form1 main = Start();
+            Within(() => Click(main, "جستجویمشتریToolStripMenuItem_Click"), inside);
         }
 
         [Fact]
@@ -77,6 +91,34 @@ namespace video_club.Tests
             Type(f, "txtname_film2", "مریم");
             Click(f, "btnsearch_Click");
             Assert.Equal(new[] { "202" }, Column(f, "dg1", 8));
+        }
+
+        [Fact]
+        public void A_double_click_on_a_narrowed_list_shows_the_customer_of_that_row()
+        {
+            Search(f =>
+            {
+                Type(f, "txtname", "علی");
+                DataGridView dg1 = Get<DataGridView>(f, "dg1");
+                dg1.CurrentCell = dg1.Rows[1].Cells[1];
+                Click(f, "dg1_CellDoubleClick", new DataGridViewCellEventArgs(1, 1));
+                Assert.Equal("303", Text(f, "txtsearch_film"));
+                Assert.Equal("کریمی", Text(f, "txtfamily"));
+            });
+        }
+
+        [Fact]
+        public void Typing_in_one_name_box_after_a_search_in_the_other_keeps_what_is_typed()
+        {
+            Search(f =>
+            {
+                Type(f, "txtfamily", "احمدی");
+                Type(f, "txtname", "علی");
+                Assert.Equal(new[] { "101", "303" }, Column(f, "dg1", 8));
+                Type(f, "txtfamily", "کریمی");
+                Assert.Equal("", Text(f, "txtname"));
+                Assert.Equal(new[] { "303" }, Column(f, "dg1", 8));
+            });
         }
     }
 }
