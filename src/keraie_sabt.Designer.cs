@@ -343,9 +343,9 @@ namespace video_club
             }
         }
 
-        private void txtsearch_film_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtsearch_film_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 txtsearch_mosh.Select();
             }
@@ -514,7 +514,7 @@ namespace video_club
             this.txtsearch_film.RightToLeft = RightToLeft.No;
             this.txtsearch_film.Size = new Size(100, 23);
             this.txtsearch_film.TabIndex = 1;
-            this.txtsearch_film.KeyPress += new KeyPressEventHandler(this.txtsearch_film_KeyPress);
+            this.txtsearch_film.KeyDown += new KeyEventHandler(this.txtsearch_film_KeyDown);
             this.txtsearch_film.TextChanged += new EventHandler(this.txtsearch_film_TextChanged);
             this.txtsearch_film.Click += new EventHandler(this.txtsearch_film_Click);
             // 

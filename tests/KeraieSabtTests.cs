@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 
 namespace video_club.Tests
@@ -41,6 +42,18 @@ namespace video_club.Tests
             Type(f, "txtsearch_mosh", "101");
             Assert.Equal("فیلم مد نظر شما هم اکنون به کرایه گرفته شده است", Assert.Single(Answer(() => Click(f, "btnsabt_Click"))));
             Assert.Empty(Rows("select * from keraie"));
+        }
+
+        [Fact]
+        public void Enter_in_the_film_code_box_moves_on_to_the_customer_code()
+        {
+            Form1 main = Start();
+            Within(() => Click(main, "ثبتکرایهجدیدToolStripMenuItem_Click"), f =>
+            {
+                Get<Control>(f, "txtsearch_film").Select();
+                Key(f, Keys.Enter);
+                Assert.Same(Get<Control>(f, "txtsearch_mosh"), f.ActiveControl);
+            });
         }
     }
 }
