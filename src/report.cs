@@ -192,13 +192,13 @@ namespace video_club
             // 
             // label1
             // 
-            this.label1.AutoSize = true;
             this.label1.Font = new Font("Arial", 18F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
             this.label1.ForeColor = Color.CadetBlue;
-            this.label1.Location = new Point(480, 12);
+            this.label1.Location = new Point(12, 12);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(100, 29);
+            this.label1.Size = new Size(756, 32);
             this.label1.TabIndex = 7;
+            this.label1.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // l3
             // 
