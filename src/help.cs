@@ -58,6 +58,7 @@ namespace video_club
                 + "Alt+F : لیست فیلم های آزاد\r\n"
                 + "Ctrl+M : ثبت مشتری جدید\r\n"
                 + "Ctrl+Ins : ثبت کرایه جدید\r\n"
+                + "Ctrl+Delete : حذف کرایه\r\n"
                 + "Ctrl+D : ثبت درآمد جدید\r\n"
                 + "Ctrl+C : کارتون ها\r\n"
                 + "Ctrl+J : مشخصات اجناس\r\n"
