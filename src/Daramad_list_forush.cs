@@ -76,14 +76,6 @@ namespace video_club
             l4.Text = total(dg1, 2).ToString();
         }
 
-        private void txtdate_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (e.KeyChar == 13)
-            {
-                btnshow.Select();
-            }
-        }
-
         private void Daramad_list_forush_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
@@ -197,7 +189,7 @@ namespace video_club
             this.txtdate.RightToLeft = RightToLeft.No;
             this.txtdate.Size = new Size(95, 23);
             this.txtdate.TabIndex = 0;
-            this.txtdate.KeyPress += new KeyPressEventHandler(this.txtdate_KeyPress);
+            this.txtdate.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // btnshow
             // 

@@ -82,33 +82,6 @@ namespace video_club
             }
         }
 
-        /// <summary>
-        /// Enter is read on KeyDown here, as Mono's masked boxes raise no KeyPress.
-        /// </summary>
-        private void txtcode_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                txtname_film.Select();
-            }
-        }
-
-        private void txtname_film_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (e.KeyChar == 13)
-            {
-                txttozihat.Select();
-            }
-        }
-
-        private void txttozihat_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (e.KeyChar == 13)
-            {
-                btnsabt.Select();
-            }
-        }
-
         private void film_sabt_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
@@ -177,7 +150,7 @@ namespace video_club
             this.txtcode.RightToLeft = RightToLeft.No;
             this.txtcode.Size = new Size(110, 23);
             this.txtcode.TabIndex = 1;
-            this.txtcode.KeyDown += new KeyEventHandler(this.txtcode_KeyDown);
+            this.txtcode.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label2
             // 
@@ -194,7 +167,7 @@ namespace video_club
             this.txtname_film.Name = "txtname_film";
             this.txtname_film.Size = new Size(180, 23);
             this.txtname_film.TabIndex = 2;
-            this.txtname_film.KeyPress += new KeyPressEventHandler(this.txtname_film_KeyPress);
+            this.txtname_film.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label3
             // 
@@ -212,7 +185,7 @@ namespace video_club
             this.txttozihat.Name = "txttozihat";
             this.txttozihat.Size = new Size(250, 100);
             this.txttozihat.TabIndex = 3;
-            this.txttozihat.KeyPress += new KeyPressEventHandler(this.txttozihat_KeyPress);
+            this.txttozihat.KeyDown += new KeyEventHandler(keys.txt_KeyDown);
             // 
             // label4
             // 
