@@ -808,7 +808,7 @@ this.colorDialog1.FullOpen = true;
 // 
 // openFileDialog1
 // 
-this.openFileDialog1.Filter = "*.JPG|*.BMP";
+this.openFileDialog1.Filter = "*.JPG;*.BMP|*.JPG;*.BMP";
 this.openFileDialog1.InitialDirectory = "My Documents";
 this.openFileDialog1.Title = "تعیین عکس برای پس زمینه صفحه اصلی";
 // 
@@ -1346,7 +1346,10 @@ if(openFileDialog1.ShowDialog() == DialogResult.OK)
 
 {
 
-this.BackgroundImage = Image.FromFile(openFileDialog1.FileName);
+Image old = this.BackgroundImage;
+using (Image picture = Image.FromFile(openFileDialog1.FileName))
+this.BackgroundImage = new Bitmap(picture);
+if (old != null) old.Dispose();
 this.BackgroundImageLayout = ImageLayout.Stretch;
 
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
 using System.IO;
@@ -84,10 +85,21 @@ namespace video_club.Tests
             Get<ColorDialog>(f, "colorDialog1").Color = Color.Green;
             Answer(() => Click(f, "تغییررنگپسزمینهصفحهاصلیToolStripMenuItem_Click"));
             Assert.Equal(Color.Green, f.BackColor);
-            string picture = Path.GetFullPath("back.BMP");
-            new Bitmap(8, 8).Save(picture, System.Drawing.Imaging.ImageFormat.Bmp);
+            string picture = Path.GetFullPath("back.JPG");
+            new Bitmap(8, 8).Save(picture, System.Drawing.Imaging.ImageFormat.Jpeg);
             Get<OpenFileDialog>(f, "openFileDialog1").FileName = picture;
+            // The files that the dialog lists for the user to pick from.
+            var listed = new List<string>();
+            var look = new Timer { Interval = 100 };
+            look.Tick += delegate
+            {
+                foreach (ListView files in Application.OpenForms.Cast<Form>().SelectMany(o => o.Controls.OfType<ListView>()))
+                    listed.AddRange(files.Items.Cast<ListViewItem>().Select(i => i.Text));
+            };
+            look.Start();
             Answer(() => Click(f, "تغییرعکسپسزمینهصفحهاصلیToolStripMenuItem_Click"), "Open", "Yes");
+            look.Dispose();
+            Assert.Contains("back.JPG", listed);
             Assert.Equal(new Size(8, 8), f.BackgroundImage.Size);
             Assert.False(Get<Label>(f, "l2").Visible);
         }
