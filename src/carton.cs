@@ -74,6 +74,7 @@ namespace video_club
         void search()
         {
             //در این قسمت نام کانکشن استرینگ و تنظیمات آن را بر روی متغیر برای جستجو ست می کنیم
+            con.Close();
             con.ConnectionString = constring;
             cmd.Connection = con;
             con.Open();
@@ -88,6 +89,7 @@ namespace video_club
             con.ConnectionString = constring;
             cmd.Connection = con;
             cmd.Parameters.Clear();
+            con.Close();
             con.Open();
         }
 
@@ -111,9 +113,9 @@ namespace video_club
         {
             string t, b;
             int gheymat;
-            // Sale date as Persian year/month/day without zero padding, e.g. 1399/7/3. dd is taken
-            // once when the form is built, so every sale made while the form stays open gets that
-            // same date.
+            // Sale date as Persian year/month/day without zero padding, e.g. 1399/7/3, taken when
+            // the sale is made.
+            dd = DateTime.Now;
             t = farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd);
             b = "";
             // Looks up the stock count (column 1) of the title in the search box before either
@@ -145,6 +147,8 @@ namespace video_club
                     btnforush.Text = "فروش";
                     txtsearch_carton.Text = "";
                 }
+                else if (txtprice.Text.Trim() == "")
+                    MessageBox.Show("باید مقدارهای ستاره دار پر شوند", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 else
                 {
                     //مربوط به باز کردن کانکشن و تنظیمات در رابطه با ثبت در جدول فروش 
@@ -323,6 +327,11 @@ namespace video_club
         //قسمت های به روز رسانی حذف و بروز رسانی در دیتابیس
         private void btnedit_Click(object sender, EventArgs e)
         {
+            if (txtname_carton.Text == "" || txtprice.Text == "" || txttedad.Text == "")
+            {
+                MessageBox.Show("باید مقدارهای ستاره دار پر شوند", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             conn();
             // Renaming is done by matching on the old name, taken from the search box. The row is
             // keyed by the name typed into search, not by the name field.
@@ -420,8 +429,9 @@ namespace video_club
 
             // The connection is shared by every handler, so it is closed first. This event can
             // fire while another handler still holds con open, and Open on an open connection
-            // throws.
+            // throws. A sale asked for before the search changed is asked for again.
             con.Close();
+            btnforush.Text = "فروش";
             search();
             if (re.Read())
             {
@@ -494,8 +504,8 @@ namespace video_club
         //بحث عددی بودن قیمت کارتون
         private void txtprice_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Same digit-only rule as the count field. The confirm stage of a sale still parses
-            // this text, so an empty box throws there.
+            // Same digit-only rule as the count field. The confirm stage of a sale parses this
+            // text, and refuses an empty box.
             if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8)
                 e.Handled = true;
 

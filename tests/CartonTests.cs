@@ -51,6 +51,10 @@ namespace video_club.Tests
             Type(f, "txtsearch_carton", "تام و جری");
             Assert.Equal("2000", Text(f, "txtprice"));
             Assert.True(Get<Button>(f, "btnedit").Enabled);
+            Type(f, "txttedad", "");
+            Assert.Equal("باید مقدارهای ستاره دار پر شوند", Assert.Single(Answer(() => Click(f, "btnedit_Click"))));
+            Assert.Equal(3L, Rows("select tedad from carton")[0][0]);
+            Type(f, "txttedad", "3");
             Type(f, "txtname_carton", "تام");
             Type(f, "txtprice", "2500");
             Answer(() => Click(f, "btnedit_Click"));
@@ -66,7 +70,10 @@ namespace video_club.Tests
         {
             carton f = Register("تام و جری", "1", "2000");
             Type(f, "txtsearch_carton", "تام و جری");
+            Type(f, "txtprice", "");
             Click(f, "btnforush_Click");
+            Assert.Equal("باید مقدارهای ستاره دار پر شوند", Assert.Single(Answer(() => Click(f, "btnforush_Click"))));
+            Type(f, "txtprice", "2000");
             Assert.Equal("تایید فروش", Text(f, "btnforush"));
             Assert.Equal("کارتون مورد نظر شما با موفقیت به فروش رسید", Assert.Single(Answer(() => Click(f, "btnforush_Click"))));
             Assert.Equal(new object[] { "کارتون تام و جری", 2000L, Today() }, Rows("select name, gheimat, date_sabt from forush")[0]);
@@ -86,8 +93,10 @@ namespace video_club.Tests
             {
                 Type(f, "txtsearch_carton", "تام");
                 Click(f, "btnforush_Click");
-                Answer(() => Click(f, "btnforush_Click"));
                 Type(f, "txtsearch_carton", "جری");
+                Assert.Empty(Answer(() => Click(f, "btnforush_Click")));
+                Answer(() => Click(f, "btnforush_Click"));
+                Type(f, "txtsearch_carton", "تام");
                 Assert.Empty(Answer(() => Click(f, "btnforush_Click")));
                 Assert.Single(Rows("select * from forush"));
             });
