@@ -17,7 +17,6 @@ namespace video_club
             InitializeComponent();
         }
 
-        DateTime dd = DateTime.Now;
         OleDbDataReader re;
         OleDbConnection con = new OleDbConnection();
         OleDbCommand cmd = new OleDbCommand();
@@ -162,6 +161,11 @@ namespace video_club
         /// </summary>
         private void btnedit_Click(object sender, EventArgs e)
         {
+            if (txtname_jens.Text.Trim() == "" || txttedad.Text.Trim() == "" || txtprice.Text.Trim() == "")
+            {
+                MessageBox.Show("باید مقدارهای ستاره دار پر شوند", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             conn();
             cmd.CommandText = "uPdate jens set name_jens=@name_jens,tedad=@tedad,price=@price,tozihat=@tozihat where name_jens=@old_name";
             cmd.Parameters.AddWithValue("@name_jens", txtname_jens.Text.Trim());
@@ -213,7 +217,7 @@ namespace video_club
                 cmd.CommandText = "INSERT INTO forush(name,gheimat,date_sabt)values(@name,@gheimat,@date_sabt)";
                 cmd.Parameters.AddWithValue("@name", "جنس " + txtsearch.Text.Trim());
                 cmd.Parameters.AddWithValue("@gheimat", price);
-                cmd.Parameters.AddWithValue("@date_sabt", tarikh.shamsi(dd));
+                cmd.Parameters.AddWithValue("@date_sabt", tarikh.shamsi(DateTime.Now));
                 cmd.ExecuteNonQuery();
                 cmd.Parameters.Clear();
                 cmd.CommandText = "uPdate jens set tedad=@tedad where name_jens=@name_jens";

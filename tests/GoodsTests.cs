@@ -52,6 +52,8 @@ namespace video_club.Tests
         {
             jens f = Register("پوستر", "0", "500");
             Type(f, "txtsearch", "پوستر");
+            Type(f, "txttedad", "");
+            Assert.Equal("باید مقدارهای ستاره دار پر شوند", Assert.Single(Answer(() => Click(f, "btnedit_Click"))));
             Assert.Equal("تعداد جنس مورد نظر شما برای فروش کافی نیست", Assert.Single(Answer(() => Click(f, "btnforush_Click"))));
             Assert.Empty(Rows("select * from forush"));
             Type(f, "txtsearch", "");
