@@ -22,10 +22,11 @@ namespace video_club
         }
         /// <summary>
         /// Leaves the connection open and the reader unread; the caller must read it and then close
-        /// both the reader and the connection before the next lookup reopens them.
+        /// both. A connection that a failed lookup left open is closed before it is reopened.
         /// </summary>
         private void search()
         {
+            con.Close();
             con.ConnectionString = constring;
             cmd.Connection = con;
             con.Open();
@@ -181,6 +182,7 @@ namespace video_club
         {
             film_search a = new film_search();
             a.ShowDialog();
+            a.Dispose();
         }
 
         /// <summary>

@@ -83,6 +83,7 @@ namespace video_club
         
         private void txtsearch_film_TextChanged(object sender, EventArgs e)
         {
+            con.Close();
             con.ConnectionString = constring;
             cmd.Connection = con;
             con.Open();
@@ -198,6 +199,7 @@ namespace video_club
             }
             else
             {
+                con.Close();
                 con.ConnectionString = constring;
                 cmd.Connection = con;
                 con.Open();
