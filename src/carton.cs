@@ -179,10 +179,9 @@ namespace video_club
                     cmd.Parameters.Clear();
                     // carton_Load calls free(), which empties txtsearch_carton and so fires the
                     // search TextChanged handler. That handler closes con itself, which is why the
-                    // Close after this is harmless.
+                    // Close after this is harmless, and sets the button back to "فروش".
                     carton_Load(sender, e);
                     con.Close();
-                    btnforush.Text = "فروش";
                     MessageBox.Show("کارتون مورد نظر شما با موفقیت به فروش رسید", "تایید فروش", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
