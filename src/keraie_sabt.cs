@@ -20,7 +20,7 @@ namespace video_club
         OleDbDataAdapter dta = new OleDbDataAdapter("select * from film ",
                                 @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=video.mdb");
         string constring = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=video.mdb";
-        string date;
+        string tedad;
         OleDbDataReader re;
         string name_field;
 
@@ -104,7 +104,6 @@ namespace video_club
             {
                 con.Close();
                 re.Close();
-                txtname_film.Text = "";
                 txtname_film.Text = "";
                 txtkeraie.Text = "";
                 txtstatus_keraie.Text = "";
@@ -228,11 +227,10 @@ namespace video_club
                 cmd.Parameters.Clear();
                 if (re.Read() == true)
                 {
-                    date = "";
-                    date = re.GetValue(4).ToString();
+                    tedad = re.GetValue(4).ToString();
                     cmd.CommandText = "uPdate film set keraie=@keraie,tedad_keraie=@tedad_keraie where code=@code";
                     cmd.Parameters.AddWithValue("@keraie", "بله");
-                    cmd.Parameters.AddWithValue("@tedad_keraie", int.Parse(date) + 1);
+                    cmd.Parameters.AddWithValue("@tedad_keraie", int.Parse(tedad) + 1);
                     cmd.Parameters.AddWithValue("@code", txtsearch_film.Text.Trim());
                     command();
                 }//end SELECT *From film
@@ -243,14 +241,12 @@ namespace video_club
                 cmd.Parameters.Clear();
                 if (re.Read() == true)
                 {
-                    date = "";
-                    date = re.GetValue(10).ToString();
+                    tedad = re.GetValue(10).ToString();
                     cmd.CommandText = "uPdate moshtari set keraie=@keraie where code=@code";
-                    cmd.Parameters.AddWithValue("@keraie", int.Parse(date) + 1);
+                    cmd.Parameters.AddWithValue("@keraie", int.Parse(tedad) + 1);
                     cmd.Parameters.AddWithValue("@code", txtsearch_mosh.Text.Trim());
                     command();
                 }
-                date = "";
                 con.Close();
                 MessageBox.Show("کرایه مورد نظر شما با موفقیت ثبت شد", "تایید ثبت",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -264,8 +260,7 @@ namespace video_club
 
         private void keraie_sabt_Load(object sender, EventArgs e)
         {
-            string date = farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd);
-            txtdate.Text = date;
+            txtdate.Text = farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd);
 
             txthalghe.Text = "2 CD";
             txtpardakht.Text = "رسید";
