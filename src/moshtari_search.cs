@@ -36,7 +36,7 @@ namespace video_club
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox txtsearch_film;
+        private System.Windows.Forms.TextBox txtsearch_mosh;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.TextBox txtkeraie;
         private System.Windows.Forms.Label label25;
@@ -73,7 +73,7 @@ namespace video_club
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.TextBox textBox2;
         private System.Windows.Forms.TextBox txtmahbubtarin;
-        private System.Windows.Forms.Label txtfree;
+        private System.Windows.Forms.Label txtallbedehi;
         private System.Windows.Forms.Label junh;
         private System.Windows.Forms.Label txtallkeraie;
         private System.Windows.Forms.Label label17;
@@ -82,7 +82,7 @@ namespace video_club
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Label label26;
         private System.Windows.Forms.Button btnsearch;
-        private System.Windows.Forms.TextBox txtname_film2;
+        private System.Windows.Forms.TextBox txtname_mosh2;
         private System.Windows.Forms.Label label27;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label label15;
@@ -110,7 +110,7 @@ namespace video_club
             // other handlers may have left it open. The reader stays open on return, so the caller
             // must close it.
             cmd.CommandText = "SELECT *From moshtari where code=?";
-            cmd.Parameters.AddWithValue("@code", txtsearch_film.Text.Trim());
+            cmd.Parameters.AddWithValue("@code", txtsearch_mosh.Text.Trim());
             re = cmd.ExecuteReader();
         }
 
@@ -119,7 +119,7 @@ namespace video_club
         //****************************************
         private void moshtari_search_Load(object sender, System.EventArgs e)
         {
-            txtsearch_film.Select();
+            txtsearch_mosh.Select();
             ds.Clear();
             dta.Fill(ds,"moshtari");
             bs.DataSource = ds;
@@ -151,7 +151,7 @@ namespace video_club
             // Conn clears the parameters left over from earlier queries, so each scalar query runs
             // with none.
             cmd.CommandText="SELECT sum(bedehi)from moshtari ";
-            txtfree.Text=cmd.ExecuteScalar().ToString();
+            txtallbedehi.Text=cmd.ExecuteScalar().ToString();
             con.Close();
 
             Conn();
@@ -204,7 +204,7 @@ namespace video_club
         //********************************************
         // رخداد هنگام تغییر کد مشتری
         //********************************************
-        private void txtsearch_film_TextChanged(object sender, System.EventArgs e)
+        private void txtsearch_mosh_TextChanged(object sender, System.EventArgs e)
         {
             search();
             // The fields are read by the same column positions that the grid uses. A matching code
@@ -246,12 +246,12 @@ namespace video_club
             // This also narrows the grid by a partial match on the code. For example, typing 12
             // keeps codes 12, 112 and 1203.
             name_field = "code";
-            txtsearch_film.Select();
-            if (txtsearch_film.Text.Trim() != "")
+            txtsearch_mosh.Select();
+            if (txtsearch_mosh.Text.Trim() != "")
             {
                 // Single quotes are doubled so a name like O'Neil does not break the filter
                 // expression.
-                bs.Filter = name_field + " like '%" + txtsearch_film.Text.Trim().Replace("'", "''") + "%'";     
+                bs.Filter = name_field + " like '%" + txtsearch_mosh.Text.Trim().Replace("'", "''") + "%'";     
             }
             else
             {
@@ -264,7 +264,7 @@ namespace video_club
         private void txtname_TextChanged(object sender, System.EventArgs e)
         {
             // Name searches run only while the code box is empty. A code match takes priority.
-            if (txtsearch_film.Text == "")
+            if (txtsearch_mosh.Text == "")
             {
             con.Close();
             search();
@@ -276,14 +276,14 @@ namespace video_club
                     // The other search boxes are cleared, so the grid filter reflects only the
                     // name box. A box that is emptied clears nothing, so the family box's
                     // handler, raised by this clearing, leaves the name as typed.
-                    txtsearch_film.Text = "";
+                    txtsearch_mosh.Text = "";
                     if (txtname.Text != "") txtfamily.Text = "";
                     re.Close();
                     con.Close();
                 }
                 else
                 {
-                    txtsearch_film.Text = "";
+                    txtsearch_mosh.Text = "";
                     if (txtname.Text != "") txtfamily.Text = "";
                     con.Close();
                     re.Close();
@@ -307,7 +307,7 @@ namespace video_club
         private void txtfamily_TextChanged(object sender, System.EventArgs e)
         {
             // This mirrors the name handler but filters on the family column.
-            if (txtsearch_film.Text == "")
+            if (txtsearch_mosh.Text == "")
             {
                 con.Close();
                 search();
@@ -315,7 +315,7 @@ namespace video_club
 
                 if (re.Read())
                 {
-                    txtsearch_film.Text = "";
+                    txtsearch_mosh.Text = "";
                     if (txtfamily.Text != "") txtname.Text = "";
                     re.Close();
                     con.Close();
@@ -325,7 +325,7 @@ namespace video_club
                 {
                       con.Close();
                     re.Close();
-                    txtsearch_film.Text = "";
+                    txtsearch_mosh.Text = "";
                     if (txtfamily.Text != "") txtname.Text = "";
                   
                 }
@@ -375,7 +375,7 @@ namespace video_club
         //********************************************
         // رخداد هنگام کلیک روی بعد کاراکتر در کد مشتری
         //********************************************
-        private void txtsearch_film_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void txtsearch_mosh_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             // Only digits and backspace (char 8) can be typed in the code box. Enter (13) clears
             // the box and moves focus to the name box.
@@ -383,7 +383,7 @@ namespace video_club
                 e.Handled = true;
             if (e.KeyChar == 13)
             {
-                txtsearch_film.Text = "";
+                txtsearch_mosh.Text = "";
                 txtname.Select();
             }
         }
@@ -418,7 +418,7 @@ namespace video_club
             if (e.KeyChar == 13)
             {
                 txtfamily.Text = "";
-                txtsearch_film.Select();
+                txtsearch_mosh.Select();
             }
         }
         //********************************************
@@ -432,7 +432,7 @@ namespace video_club
             txtname.Text = "";
             txtfamily.Text = "";
 
-            txtsearch_film.Text = code;
+            txtsearch_mosh.Text = code;
         }
         //********************************************
         // رخداد هنگام فشردن دکمه فرار از کلاس
@@ -548,7 +548,7 @@ namespace video_club
         //********************************************
         private void btnsearch_Click(object sender, System.EventArgs e)
         {
-            if (txtname_film2.Text == "")
+            if (txtname_mosh2.Text == "")
             {
                 MessageBox.Show("لطغا مقداری که باید جستجو شود را ابتدا وارد کنید سپس دکمه بگرد را بزنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -557,10 +557,10 @@ namespace video_club
                 // This uses the same partial-match filter as the name box, but it runs only when
                 // the button is pressed.
                 name_field = "name";
-                txtname_film2.Select();
-                if (txtname_film2.Text.Trim() != "")
+                txtname_mosh2.Select();
+                if (txtname_mosh2.Text.Trim() != "")
                 {
-                    bs.Filter = name_field + " like '%" + txtname_film2.Text.Trim().Replace("'", "''") + "%'";
+                    bs.Filter = name_field + " like '%" + txtname_mosh2.Text.Trim().Replace("'", "''") + "%'";
                 }
                 else
                 {
@@ -634,7 +634,7 @@ namespace video_club
             this.label23 = new Label();
             this.groupBox3 = new GroupBox();
             this.label6 = new Label();
-            this.txtsearch_film = new TextBox();
+            this.txtsearch_mosh = new TextBox();
             this.label3 = new Label();
             this.groupBox1 = new GroupBox();
             this.dg1 = new DataGridView();
@@ -656,7 +656,7 @@ namespace video_club
             this.button2 = new Button();
             this.textBox2 = new TextBox();
             this.txtmahbubtarin = new TextBox();
-            this.txtfree = new Label();
+            this.txtallbedehi = new Label();
             this.junh = new Label();
             this.txtallkeraie = new Label();
             this.label17 = new Label();
@@ -665,7 +665,7 @@ namespace video_club
             this.label24 = new Label();
             this.label26 = new Label();
             this.btnsearch = new Button();
-            this.txtname_film2 = new TextBox();
+            this.txtname_mosh2 = new TextBox();
             this.label27 = new Label();
             this.checkBox1 = new CheckBox();
             this.groupBox2.SuspendLayout();
@@ -929,7 +929,7 @@ namespace video_club
             // groupBox3
             // 
             this.groupBox3.Controls.Add(this.label6);
-            this.groupBox3.Controls.Add(this.txtsearch_film);
+            this.groupBox3.Controls.Add(this.txtsearch_mosh);
             this.groupBox3.Controls.Add(this.label3);
             this.groupBox3.FlatStyle = FlatStyle.System;
             this.groupBox3.Location = new Point(182, 208);
@@ -949,14 +949,14 @@ namespace video_club
             this.label6.TabIndex = 12;
             this.label6.Text = "*";
             // 
-            // txtsearch_film
+            // txtsearch_mosh
             // 
-            this.txtsearch_film.Location = new Point(49, 25);
-            this.txtsearch_film.Name = "txtsearch_film";
-            this.txtsearch_film.Size = new Size(105, 23);
-            this.txtsearch_film.TabIndex = 1;
-            this.txtsearch_film.TextChanged += new EventHandler(this.txtsearch_film_TextChanged);
-            this.txtsearch_film.KeyPress += new KeyPressEventHandler(this.txtsearch_film_KeyPress);
+            this.txtsearch_mosh.Location = new Point(49, 25);
+            this.txtsearch_mosh.Name = "txtsearch_mosh";
+            this.txtsearch_mosh.Size = new Size(105, 23);
+            this.txtsearch_mosh.TabIndex = 1;
+            this.txtsearch_mosh.TextChanged += new EventHandler(this.txtsearch_mosh_TextChanged);
+            this.txtsearch_mosh.KeyPress += new KeyPressEventHandler(this.txtsearch_mosh_KeyPress);
             // 
             // label3
             // 
@@ -1085,7 +1085,7 @@ namespace video_club
             this.groupBox4.Controls.Add(this.button2);
             this.groupBox4.Controls.Add(this.textBox2);
             this.groupBox4.Controls.Add(this.txtmahbubtarin);
-            this.groupBox4.Controls.Add(this.txtfree);
+            this.groupBox4.Controls.Add(this.txtallbedehi);
             this.groupBox4.Controls.Add(this.junh);
             this.groupBox4.Controls.Add(this.txtallkeraie);
             this.groupBox4.Controls.Add(this.label17);
@@ -1094,7 +1094,7 @@ namespace video_club
             this.groupBox4.Controls.Add(this.label24);
             this.groupBox4.Controls.Add(this.label26);
             this.groupBox4.Controls.Add(this.btnsearch);
-            this.groupBox4.Controls.Add(this.txtname_film2);
+            this.groupBox4.Controls.Add(this.txtname_mosh2);
             this.groupBox4.Controls.Add(this.label27);
             this.groupBox4.FlatStyle = FlatStyle.System;
             this.groupBox4.Location = new Point(663, 14);
@@ -1228,14 +1228,14 @@ namespace video_club
             this.txtmahbubtarin.TabIndex = 56;
             this.txtmahbubtarin.TabStop = false;
             // 
-            // txtfree
+            // txtallbedehi
             // 
-            this.txtfree.AutoSize = true;
-            this.txtfree.Location = new Point(57, 606);
-            this.txtfree.Name = "txtfree";
-            this.txtfree.Size = new Size(49, 16);
-            this.txtfree.TabIndex = 53;
-            this.txtfree.Text = "label21";
+            this.txtallbedehi.AutoSize = true;
+            this.txtallbedehi.Location = new Point(57, 606);
+            this.txtallbedehi.Name = "txtallbedehi";
+            this.txtallbedehi.Size = new Size(49, 16);
+            this.txtallbedehi.TabIndex = 53;
+            this.txtallbedehi.Text = "label21";
             // 
             // junh
             // 
@@ -1323,13 +1323,13 @@ namespace video_club
             this.btnsearch.UseVisualStyleBackColor = true;
             this.btnsearch.Click += new EventHandler(this.btnsearch_Click);
             // 
-            // txtname_film2
+            // txtname_mosh2
             // 
-            this.txtname_film2.Location = new Point(38, 86);
-            this.txtname_film2.Name = "txtname_film2";
-            this.txtname_film2.Size = new Size(162, 23);
-            this.txtname_film2.TabIndex = 32;
-            this.txtname_film2.TabStop = false;
+            this.txtname_mosh2.Location = new Point(38, 86);
+            this.txtname_mosh2.Name = "txtname_mosh2";
+            this.txtname_mosh2.Size = new Size(162, 23);
+            this.txtname_mosh2.TabIndex = 32;
+            this.txtname_mosh2.TabStop = false;
             // 
             // label27
             // 

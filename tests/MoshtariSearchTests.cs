@@ -37,11 +37,11 @@ namespace video_club.Tests
         public void Customers_are_found_by_code_name_and_surname()
         {
             moshtari_search f = Open();
-            Type(f, "txtsearch_film", "202");
+            Type(f, "txtsearch_mosh", "202");
             Assert.Equal("مریم", Text(f, "txtname"));
             Assert.Equal("7", Text(f, "txtkeraie"));
             Assert.Equal(new[] { "202" }, Column(f, "dg1", 8));
-            Type(f, "txtsearch_film", "");
+            Type(f, "txtsearch_mosh", "");
             Type(f, "txtname", "علی");
             Assert.Equal(new[] { "101", "303" }, Column(f, "dg1", 8));
             Type(f, "txtname", "");
@@ -82,13 +82,13 @@ namespace video_club.Tests
         {
             moshtari_search f = Open();
             Assert.Equal("3", Text(f, "l2"));
-            Assert.Equal("1700", Text(f, "txtfree"));
+            Assert.Equal("1700", Text(f, "txtallbedehi"));
             Assert.Equal("10", Text(f, "txtallkeraie"));
             Assert.Equal("علیرضا کریمی", Text(f, "textBox1"));
             Assert.Equal("مریم احمدی", Text(f, "txtmahbubtarin"));
             Get<ComboBox>(f, "comboBox1").SelectedItem = "بر اساس تعداد کرایه";
             Assert.Equal(new[] { "303", "101", "202" }, Column(f, "dg1", 8));
-            Type(f, "txtname_film2", "مریم");
+            Type(f, "txtname_mosh2", "مریم");
             Click(f, "btnsearch_Click");
             Assert.Equal(new[] { "202" }, Column(f, "dg1", 8));
         }
@@ -102,7 +102,7 @@ namespace video_club.Tests
                 DataGridView dg1 = Get<DataGridView>(f, "dg1");
                 dg1.CurrentCell = dg1.Rows[1].Cells[1];
                 Click(f, "dg1_CellDoubleClick", new DataGridViewCellEventArgs(1, 1));
-                Assert.Equal("303", Text(f, "txtsearch_film"));
+                Assert.Equal("303", Text(f, "txtsearch_mosh"));
                 Assert.Equal("کریمی", Text(f, "txtfamily"));
             });
         }

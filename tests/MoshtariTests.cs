@@ -30,8 +30,8 @@ namespace video_club.Tests
                 Rows("select name, family, tell, mob, address, tozihat, date_sabt, code, bedehi, keraie from moshtari")[0]);
             Within(() => Click(main, "جستجویمشتریToolStripMenuItem_Click"), f =>
             {
-                Assert.Equal("500", Text(f, "txtfree"));
-                Type(f, "txtsearch_film", "101");
+                Assert.Equal("500", Text(f, "txtallbedehi"));
+                Type(f, "txtsearch_mosh", "101");
                 Assert.Equal("0912-123-4567", Text(f, "txtmob"));
             });
         }
