@@ -18,7 +18,7 @@ namespace video_club
         public void code(string a)
         {
            
-            codefromseacrh = a;
+            codefromsearch = a;
         }
         /// <summary>
         /// Leaves the connection open and the reader unread; the caller must read it and then close
@@ -49,7 +49,7 @@ namespace video_club
 
  
         string name_field;
-        string codefromseacrh;
+        string codefromsearch;
 
         private GroupBox groupBox1;
         private Label label6;
@@ -140,7 +140,7 @@ namespace video_club
         /// </summary>
         private void film_hazf_edit_Load(object sender, EventArgs e)
         {
-            txtfilm_search.Text = codefromseacrh;
+            txtfilm_search.Text = codefromsearch;
             txtfilm_search.Select();
         }
 
