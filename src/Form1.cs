@@ -74,13 +74,7 @@ private int b = 0;
 private int d = 0;
 private System.Windows.Forms.Label lsaat;
 
-private int x =670;
-
 private System.Windows.Forms.Timer timer2;
-/// <summary>
-/// Key passed to report to pick which list to print. It is overwritten by each report menu item.
-/// </summary>
-string r;
 private System.Windows.Forms.ToolStripMenuItem کنترلجنسToolStripMenuItem;
 private System.Windows.Forms.ToolStripMenuItem کارتونToolStripMenuItem;
 private System.Windows.Forms.ToolStripMenuItem سفارشToolStripMenuItem;
@@ -1159,46 +1153,40 @@ private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
 
 private void لیستکلیفیلمهاToolStripMenuItem_Click(object sender, System.EventArgs e)
 {
-// Each report menu item only differs by this key. It must match a name that report recognises.
-r = "list_film";
-report rp = new report(r) ;
+// Each report menu item only differs by the list name it passes, which report must recognise.
+report rp = new report("list_film");
 rp.ShowDialog();
 }
 
 private void لیستکلیمشتریهاToolStripMenuItem_Click(object sender, System.EventArgs e)
 {
-r = "list_moshtari";
-report rp = new report(r) ;
+report rp = new report("list_moshtari");
 rp.ShowDialog();
 
 }
 
 private void لیستبدهیمشتریهاToolStripMenuItem_Click(object sender, System.EventArgs e)
 {
-r = "list_bedehi";
-report rp = new report(r) ;
+report rp = new report("list_bedehi");
 rp.ShowDialog();
 }
 
 private void لیستمشتریانToolStripMenuItem_Click(object sender, System.EventArgs e)
 {
-r = "list_keraie";
-report rp = new report(r) ;
+report rp = new report("list_keraie");
 rp.ShowDialog();
 }
 
 private void لیستکلفروشToolStripMenuItem_Click(object sender, System.EventArgs e)
 {
-r = "list_forush_today";
-report rp = new report(r) ;
+report rp = new report("list_forush_today");
 rp.ShowDialog();
 
 }
 
 private void لیستکلدرآمدToolStripMenuItem_Click(object sender, System.EventArgs e)
 {
-r = "list_forush_arshiv";
-report rp = new report(r) ;
+report rp = new report("list_forush_arshiv");
 rp.ShowDialog();
 }
 
