@@ -487,9 +487,9 @@ namespace video_club
         {
             // Only digits and Backspace (8) reach the box. Enter (13) is also swallowed, but it
             // still moves focus to the next field.
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8)
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
                 e.Handled = true;
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == 13)
             {
                 txtprice.Select();
             }
@@ -505,11 +505,11 @@ namespace video_club
         {
             // Same digit-only rule as the count field. The confirm stage of a sale parses this
             // text, and refuses an empty box.
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8)
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
                 e.Handled = true;
 
 
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == 13)
             {
                 txttozihat.Select();
             }
@@ -519,7 +519,7 @@ namespace video_club
         private void txttozihat_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == 13)
             {
                 txtsearch_carton.Select();
             }
@@ -529,7 +529,7 @@ namespace video_club
         private void txtsearch_carton_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == 13)
             {
                 txtname_carton.Select();
             }
@@ -538,7 +538,7 @@ namespace video_club
         //دستور حرکت موس به قسمت تعداد محصول با زدن گزینه انتر در قسمت نام کارتون
         private void txtname_carton_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == 13)
             {
                 txttedad.Select();
             }
@@ -575,9 +575,7 @@ namespace video_club
         private void report_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Passes the report name to the report form, which is shown modally.
-            string r = "list_carton";
-
-            report f = new report(r);
+            report f = new report("list_carton");
             f.ShowDialog();
 
         }
