@@ -187,14 +187,24 @@ namespace video_club
             }
         }
 
-        //بحث مربوط به ثبت کارتون در دیتابیس
-        private void btnsabt_Click(object sender, EventArgs e)
+        /// <summary>
+        /// True, once the user is told, when a starred box (name, count or price) is empty. Register
+        /// and update refuse the carton then.
+        /// </summary>
+        bool khali()
         {
             if (txtname_carton.Text == "" || txtprice.Text == "" || txttedad.Text == "")
             {
                 MessageBox.Show("باید مقدارهای ستاره دار پر شوند", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return true;
             }
-            else
+            return false;
+        }
+
+        //بحث مربوط به ثبت کارتون در دیتابیس
+        private void btnsabt_Click(object sender, EventArgs e)
+        {
+            if (!khali())
             {
                 //در این قسمت تمام مواردی که باید برای ثبت در دیتا بیس وارد شوند را ثبت می کنیم
                 conn();
@@ -326,11 +336,8 @@ namespace video_club
         //قسمت های به روز رسانی حذف و بروز رسانی در دیتابیس
         private void btnedit_Click(object sender, EventArgs e)
         {
-            if (txtname_carton.Text == "" || txtprice.Text == "" || txttedad.Text == "")
-            {
-                MessageBox.Show("باید مقدارهای ستاره دار پر شوند", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            if (khali())
                 return;
-            }
             conn();
             // Renaming is done by matching on the old name, taken from the search box. The row is
             // keyed by the name typed into search, not by the name field.

@@ -120,13 +120,23 @@ namespace video_club
             }
         }
 
-        private void btnsabt_Click(object sender, EventArgs e)
+        /// <summary>
+        /// True, once the user is told, when a starred box (name, count or price) is empty. Register
+        /// and update refuse the good then.
+        /// </summary>
+        bool khali()
         {
             if (txtname_jens.Text.Trim() == "" || txttedad.Text.Trim() == "" || txtprice.Text.Trim() == "")
             {
                 MessageBox.Show("باید مقدارهای ستاره دار پر شوند", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return true;
             }
-            else
+            return false;
+        }
+
+        private void btnsabt_Click(object sender, EventArgs e)
+        {
+            if (!khali())
             {
                 conn();
                 cmd.CommandText = "SELECT *From jens where name_jens=@name_jens";
@@ -161,11 +171,8 @@ namespace video_club
         /// </summary>
         private void btnedit_Click(object sender, EventArgs e)
         {
-            if (txtname_jens.Text.Trim() == "" || txttedad.Text.Trim() == "" || txtprice.Text.Trim() == "")
-            {
-                MessageBox.Show("باید مقدارهای ستاره دار پر شوند", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            if (khali())
                 return;
-            }
             conn();
             cmd.CommandText = "uPdate jens set name_jens=@name_jens,tedad=@tedad,price=@price,tozihat=@tozihat where name_jens=@old_name";
             cmd.Parameters.AddWithValue("@name_jens", txtname_jens.Text.Trim());
