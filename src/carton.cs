@@ -25,9 +25,7 @@ namespace video_club
 
         //کانکشن و کامند و دیتا تیبل و چندتا خرده ریز دیگه
         OleDbConnection con = new OleDbConnection();
-        System.Globalization.PersianCalendar farsi = new System.Globalization.PersianCalendar();
         OleDbCommand cmd = new OleDbCommand();
-        DateTime dd = DateTime.Now;
         BindingSource bs = new BindingSource();
         System.Data.DataSet ds = new System.Data.DataSet();
         OleDbDataAdapter dta = new OleDbDataAdapter("select * from carton ", "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=video.mdb");
@@ -115,8 +113,7 @@ namespace video_club
             int gheymat;
             // Sale date as Persian year/month/day without zero padding, e.g. 1399/7/3, taken when
             // the sale is made.
-            dd = DateTime.Now;
-            t = farsi.GetYear(dd) + "/" + farsi.GetMonth(dd) + "/" + farsi.GetDayOfMonth(dd);
+            t = tarikh.shamsi(DateTime.Now);
             b = "";
             // Looks up the stock count (column 1) of the title in the search box before either
             // click stage. b stays "" when nothing matches, and int.Parse("") throws on the
